@@ -44,7 +44,7 @@ namespace BRITETO.Example
                 }
                 else
                 {
-                    profileChanged(null, new ProfileChangedArgs(changing.ChangeType, changing.Section, changing.Entry, changing.Value));
+                    profileChanged(null, changing);
                 }
             }
             return 0;
