@@ -27,7 +27,7 @@ namespace BRITETO.Example
             foreach (string model in args)
             {
                 List<string> lists = typeof(GlobalConst).GetFields(BindingFlags.Public | BindingFlags.Static)
-                    .Where(field => ((string)field.GetValue(null)).Split(',').Contains(model))
+                    .Where(field => ((string)field.GetValue(null)).Split(',', StringSplitOptions.RemoveEmptyEntries).Contains(model))
                     .Select(field => field.Name)
                     .ToList();
                 Console.WriteLine(model + ": " + (lists.Count == 0 ? "no list holds it" : string.Join(", ", lists)));
