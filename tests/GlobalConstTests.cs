@@ -13,7 +13,7 @@ namespace BRITETO.Tests
         /// </summary>
         private static bool Holds(string list, string model)
         {
-            return list.Split(',').Contains(model);
+            return list.Split(',', StringSplitOptions.RemoveEmptyEntries).Contains(model);
         }
 
         private static string List(string name)
